@@ -17,7 +17,6 @@ public class QualityIndex
         return graphicsMemory < 2048 ? QualityIndexType.Medium : QualityIndexType.High;
     }
 
-    // The rating's name in lower case, as QualitySettingsManager compares it.
     public string GetIndexAsString()
     {
         return GetIndex().ToString().ToLower();

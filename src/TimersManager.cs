@@ -6,8 +6,19 @@ using UnityEngine;
 /// </summary>
 public class TimersManager : MonoBehaviour
 {
+    private static TimersManager instance;
+
     private void Awake()
     {
+        // Keeps only the first manager when its scene is loaded again.
+        if (instance != null)
+        {
+            Destroy(this);
+            return;
+        }
+
+        instance = this;
+
         // Sets the game object so that it won't be destroyed.
         DontDestroyOnLoad(gameObject);
     }

@@ -14,13 +14,14 @@ namespace UnityEngine
     public class MonoBehaviour : Object
     {
         public GameObject gameObject;
+
+        public static void Destroy(MonoBehaviour component) => component.gameObject.components.Remove(component);
     }
 
     public class GameObject : Object
     {
-        private readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
+        internal readonly List<MonoBehaviour> components = new List<MonoBehaviour>();
 
-        // Wakes the new component at once, as the engine does.
         public T AddComponent<T>() where T : MonoBehaviour, new()
         {
             T component = new T { gameObject = this };

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.Rendering;
 using Xunit;
 
-// The engine's state is static, so every job is tested in this one class, one test at a time.
+// The engine's state is static, so the jobs are tested in one class, one at a time.
 public class ManagersTests
 {
     [Fact]
@@ -49,6 +49,8 @@ public class ManagersTests
         managers.SendMessage("Update");
         Time.deltaTime = Time.unscaledDeltaTime = 0.25f;
         managers.SendMessage("Update");
+        // A reloaded scene's manager must not update the timers again.
+        new GameObject().AddComponent<TimersManager>().gameObject.SendMessage("Update");
         Assert.Equal(0.25f, Timer.time);
         Assert.Equal(0.75f, TimerSystem.time);
     }
