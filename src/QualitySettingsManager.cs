@@ -45,7 +45,7 @@ public class QualitySettingsManager : MonoBehaviour
         }
 
         // Checks if the quality index includes low quality or if the device's system memory is less than 512 MB.
-        if ((int) QualityIndex.Instance.GetIndex() == 0 || SystemInfo.systemMemorySize < 512)
+        if (QualityIndex.Instance.GetIndex() == QualityIndexType.Low || SystemInfo.systemMemorySize < 512)
         {
             // Reduces the texture size by half.
             QualitySettings.masterTextureLimit = 1;
